@@ -1,6 +1,6 @@
 using UnityEngine;
 
-//This is the script that can be applied easily for screenshot/c_install/pres_gameplay devices (c_install camera, etc).
+//This is the script that can be applied easily for screenshot devices (camera, etc).
 [RequireComponent (typeof(HBAO))]
 [RequireComponent (typeof(UnityStandardAssets.ImageEffects.BloomOptimized))]
 [RequireComponent (typeof(UnityStandardAssets.ImageEffects.SunShafts))]
